@@ -29,7 +29,7 @@ public class HuoDuanJieKou : MonoBehaviour
         });
     }
 
-    public IEnumerator addShowAdadRecord(string cpm, string position_code, string ad_code)
+    public IEnumerator addShowAdRecord(string cpm, string position_code, string ad_code)
     {
         return Get("ad/record?cpm=" + cpm + "&position_code=" + position_code + "&ad_code=" + ad_code, text => { });
     }

@@ -41,7 +41,7 @@ public class adCallBlock : MonoBehaviour
     {
         // Fields stay strings exactly as the SDK JSON sends them.
         adShowInfoModel adShowInfoModel = JsonConvert.DeserializeObject<adShowInfoModel>(message);
-        HuoDuanJieKou.huoDuanJieKou.StartCoroutine(HuoDuanJieKou.huoDuanJieKou.addShowAdadRecord(adShowInfoModel.cpm, adShowInfoModel.position_code, adShowInfoModel.ad_code));
+        HuoDuanJieKou.huoDuanJieKou.StartCoroutine(HuoDuanJieKou.huoDuanJieKou.addShowAdRecord(adShowInfoModel.cpm, adShowInfoModel.position_code, adShowInfoModel.ad_code));
     }
 
     public class adShowInfoModel
